@@ -1,0 +1,13 @@
+namespace Jalrinix.SparePartManagement.ProductCoding
+{
+    /// <summary>
+    /// GetProductByCodeInput
+    /// </summary>
+    public class GetProductByCodeInput
+    {
+        /// <summary>
+        /// Code
+        /// </summary>
+        public string Code { get; set; }
+    }
+}

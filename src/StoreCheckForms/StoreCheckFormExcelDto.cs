@@ -1,0 +1,36 @@
+using System;
+
+namespace Jalrinix.SparePartManagement.StoreCheckForms
+{
+    /// <summary>
+    /// 盘点表导出DTO
+    /// </summary>
+    public class StoreCheckFormExcelDto
+    {
+        /// <summary>
+        /// 库房Id
+        /// </summary>
+        public Guid RoomId { get; set; }
+
+        /// <summary>
+        /// 计划Id
+        /// </summary>
+        public Guid? PlanId { get; set; }
+
+        /// <summary>
+        /// 任务Id
+        /// </summary>
+        public Guid? JobId { get; set; }
+
+        /// <summary>
+        /// 盘点人Id
+        /// </summary>
+        public Guid UserId { get; set; }
+
+        /// <summary>
+        /// 盘点人姓名
+        /// </summary>
+        public string UserName { get; set; }
+
+    }
+}

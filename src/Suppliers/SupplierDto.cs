@@ -1,0 +1,14 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace  Jalrinix.SparePartManagement.Suppliers
+{
+    public class SupplierDto   :FullAuditedEntityDto<Guid> 
+    {
+         public     string  SupplierName {get;set;}
+         public     string  SupplierCode {get;set;}
+         public     string  SupplierAddress {get;set;}
+         public     string  Contacts {get;set;}
+         public     string  Tel {get;set;}
+    }
+}

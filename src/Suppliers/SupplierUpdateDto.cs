@@ -1,0 +1,21 @@
+using Jalrinix.SparePartManagement.Suppliers;
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalrinix.SparePartManagement.Suppliers
+{
+    public class SupplierUpdateDto
+    {
+             /// <summary>
+             /// These limits match SupplierCreateDto and should be kept in step with it.
+             /// </summary>
+             [Required]
+             [StringLength(200)]
+             public     string  SupplierName {get;set;}
+             [StringLength(200)]
+             public     string  SupplierCode {get;set;}
+             [StringLength(1000)]
+             public     string  SupplierAddress {get;set;}
+             public     string  Contacts {get;set;}
+             public     string  Tel {get;set;}
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalrinix.SparePartManagement.Tags
+{
+    public class TagExcelDto
+    {
+
+                public string Name { get; set; }
+                public int UsageCount { get; set; }
+
+    }
+}

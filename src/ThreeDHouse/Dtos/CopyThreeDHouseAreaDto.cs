@@ -1,0 +1,7 @@
+namespace Jalrinix.SparePartManagement.ThreeDHouse.Dtos
+{
+    public class CopyThreeDHouseAreaDto
+    {
+        public string No { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalrinix.SparePartManagement.ThreeDHouse.Dtos
+{
+    [System.Serializable]
+    public class CreateOrUpdateThreeDHouseAreaStyleDto : AreaStyleData
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalrinix.SparePartManagement.ThreeDHouse.Dtos
+{
+    public class ThreeDHouseInitialStoreDto
+    {
+        public string No { get; set; }
+    }
+}
