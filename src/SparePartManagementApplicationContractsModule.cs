@@ -1,16 +1,10 @@
 using Jalrinix.AbpExtensions;
 using Jalrinix.AbpExtensions.AbpPermissions;
 using Jalrinix.AbpExtensions.EpPlusExtensions;
-using Jalrinix.AbpExtensions.EpPlusExtensions.ExcellManager;
-using Jalrinix.Structure.Versions;
 using Volo.Abp.Application;
 using Volo.Abp.Authorization;
 using Volo.Abp.Modularity;
-using Volo.Abp.ObjectExtending;
-using Jalrinix.SparePartManagement.Jobs;
 using Jalrinix.AbpFlowable;
-using Jalrinix.AbpFlowable.FlowableExtensions;
-using Jalrinix.Structure.MultiTenancyExtension;
 
 namespace Jalrinix.SparePartManagement
 {

@@ -1,4 +1,5 @@
 using Jalrinix.SparePartManagement.Localization;
+using Jalrinix.AbpExtensions.AbpPermissions;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
 

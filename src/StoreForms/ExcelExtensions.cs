@@ -1,3 +1,4 @@
+using System;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 

@@ -2,11 +2,8 @@ using Jalrinix.AbpExtensions.Core.Files;
 using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Auditing;
 using Volo.Abp.Data;
 using Volo.Abp.Domain.Entities;
-using Volo.Abp.ObjectExtending;
-using Volo.Abp.MultiTenancy;
 using System.ComponentModel.DataAnnotations;
 
 namespace Jalrinix.SparePartManagement.StoreForms

@@ -1,11 +1,8 @@
 using Jalrinix.AbpExtensions.Core.Files;
 using System;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Auditing;
 using Volo.Abp.Data;
 using Volo.Abp.Domain.Entities;
-using Volo.Abp.ObjectExtending;
-using Volo.Abp.MultiTenancy;
 
 namespace Jalrinix.SparePartManagement.StoreForms
 {

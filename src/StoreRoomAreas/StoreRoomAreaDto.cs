@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Data;
 using Volo.Abp.Domain.Entities;
-using Volo.Abp.MultiTenancy;
-using Volo.Abp.ObjectExtending;
 
 namespace Jalrinix.SparePartManagement.StoreRoomAreas
 {
