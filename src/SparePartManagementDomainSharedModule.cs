@@ -1,17 +1,12 @@
-using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Modularity;
 
 namespace Jalrinix.SparePartManagement
 {
     /// <summary>
-    /// Shared domain layer: makes the module's texts (SparePartManagementResource) resolvable
-    /// through IStringLocalizerFactory.
+    /// Shared domain layer. Its texts (SparePartManagementResource) resolve through the
+    /// IStringLocalizerFactory that the ABP core already registers.
     /// </summary>
     public class SparePartManagementDomainSharedModule : AbpModule
     {
-        public override void ConfigureServices(ServiceConfigurationContext context)
-        {
-            context.Services.AddLocalization();
-        }
     }
 }
