@@ -22,7 +22,7 @@ namespace Jalrinix.SparePartManagement.StoreRoomAreas
         /// </summary>
         public GetStoreRoomAreasInput()
         {
-            DefaultMaxResultCount = 100;
+            MaxResultCount = 100;
         }
     }
 
