@@ -107,25 +107,32 @@ public class DtoTests
         Assert.Equal(10, new GetTagsInput().MaxResultCount);
         Assert.Equal(LimitedResultRequestDto.MaxMaxResultCount, new LookupRequestDto().MaxResultCount);
 
-        var forms = new GetListWithFormsRequestDto { MaxResultCount = 10 };
-        Assert.True(forms.IgnoreEmptyStock);
-        Assert.Equal("010", forms.GetCacheKey());
         var roomId = Guid.NewGuid();
-        forms = new GetListWithFormsRequestDto { RoomId = roomId, SkipCount = 20, MaxResultCount = 5 };
-        Assert.Equal(roomId + "205", forms.GetCacheKey());
+        var forms = new GetListWithFormsRequestDto { RoomId = roomId, SkipCount = 20, MaxResultCount = 5 };
+        Assert.True(forms.IgnoreEmptyStock);
+        Assert.Equal(new GetListWithFormsRequestDto { RoomId = roomId, SkipCount = 20, MaxResultCount = 5 }.GetCacheKey(), forms.GetCacheKey());
+        Assert.NotEqual(new GetListWithFormsRequestDto { RoomId = roomId, SkipCount = 2, MaxResultCount = 5 }.GetCacheKey(), forms.GetCacheKey());
     }
 
     [Fact]
-    public void A_page_past_the_cap_fails_validation_until_the_download_raises_it()
+    public void Forms_list_requests_with_other_filters_get_other_cache_keys()
     {
-        LimitedResultRequestDto.MaxMaxResultCount = 1000;
+        var key = new GetListWithFormsRequestDto().GetCacheKey();
+        Assert.NotEqual(key, new GetListWithFormsRequestDto { FilterText = "轴承" }.GetCacheKey());
+        Assert.NotEqual(key, new GetListWithFormsRequestDto { ProductCategoryId = Guid.NewGuid() }.GetCacheKey());
+        Assert.NotEqual(key, new GetListWithFormsRequestDto { Ids = new List<Guid> { Guid.NewGuid() } }.GetCacheKey());
+        Assert.NotEqual(key, new GetListWithFormsRequestDto { WithDetails = true }.GetCacheKey());
+    }
+
+    [Fact]
+    public void A_page_past_the_cap_fails_validation_but_the_download_takes_10000()
+    {
         Assert.NotEmpty(Validate(new GetTagsInput { MaxResultCount = 1001 }));
 
         var download = new DownloadListWithFormsDto();
         Assert.Equal(10000, download.MaxResultCount);
         Assert.Equal(0, download.SkipCount);
         Assert.Empty(Validate(download));
-        LimitedResultRequestDto.MaxMaxResultCount = 1000;
     }
 
     [Fact]

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
 
 namespace Jalrinix.SparePartManagement.Products.Dtos
@@ -11,11 +13,22 @@ namespace Jalrinix.SparePartManagement.Products.Dtos
 
         public DownloadListWithFormsDto()
         {
-            // The chained assignment also sets the shared static
-            // LimitedResultRequestDto.MaxMaxResultCount to 10000, which affects every request DTO
-            // in the process.
-            MaxResultCount = LimitedResultRequestDto.MaxMaxResultCount = 10000;
+            MaxResultCount = 10000;
             SkipCount = 0;
+        }
+
+        /// <summary>
+        /// The export's own cap of 10000 rows; the shared LimitedResultRequestDto.MaxMaxResultCount
+        /// of the other request DTOs stays as it is.
+        /// </summary>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            if (MaxResultCount > 10000)
+            {
+                yield return new ValidationResult(
+                    $"{nameof(MaxResultCount)} can not be more than 10000.",
+                    new[] { nameof(MaxResultCount) });
+            }
         }
     }
 }

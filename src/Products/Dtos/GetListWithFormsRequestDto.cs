@@ -1,4 +1,5 @@
 using System;
+using System.Text.Json;
 using Volo.Abp.Application.Dtos;
 
 namespace Jalrinix.SparePartManagement.Products.Dtos
@@ -22,13 +23,12 @@ namespace Jalrinix.SparePartManagement.Products.Dtos
         public bool WithDetails { get; set; }
         
         /// <summary>
-        /// The key is built from only these six values, joined with no separator, and a null value
-        /// contributes an empty string. Example: RoomId and RoomAreaId null, SkipCount 0 and
-        /// MaxResultCount 10 give the key "010".
+        /// The key holds every value of the request, filters, paging and the details flag alike, so
+        /// two requests share a key only when they ask for the same list.
         /// </summary>
         public string GetCacheKey()
         {
-            return Begin.ToString() + End.ToString() + RoomId + RoomAreaId + SkipCount.ToString() + MaxResultCount.ToString();
+            return JsonSerializer.Serialize(this);
         }
     }
 }
