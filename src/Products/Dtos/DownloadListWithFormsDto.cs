@@ -9,11 +9,13 @@ namespace Jalrinix.SparePartManagement.Products.Dtos
     /// </summary>
     public class DownloadListWithFormsDto : GetListWithFormsRequestDto
     {
+        private const int MaxDownloadResultCount = 10000;
+
         public string DownloadToken { get; set; }
 
         public DownloadListWithFormsDto()
         {
-            MaxResultCount = 10000;
+            MaxResultCount = MaxDownloadResultCount;
             SkipCount = 0;
         }
 
@@ -23,10 +25,10 @@ namespace Jalrinix.SparePartManagement.Products.Dtos
         /// </summary>
         public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
-            if (MaxResultCount > 10000)
+            if (MaxResultCount > MaxDownloadResultCount)
             {
                 yield return new ValidationResult(
-                    $"{nameof(MaxResultCount)} can not be more than 10000.",
+                    $"{nameof(MaxResultCount)} can not be more than {MaxDownloadResultCount}.",
                     new[] { nameof(MaxResultCount) });
             }
         }
