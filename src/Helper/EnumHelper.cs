@@ -12,7 +12,7 @@ public static class EnumHelper
     /// </summary>
     public static IList<EnumDesc> GetDesc(this Type type)
     {
-         List<EnumDesc> dict = new List<EnumDesc>();
+        List<EnumDesc> list = new List<EnumDesc>();
         
         if (type.IsEnum)
         {
@@ -29,11 +29,11 @@ public static class EnumHelper
                     Name = item.ToString()
                 };
                 
-                dict.Add(enums);
+                list.Add(enums);
             }
         }
 
-        return dict;
+        return list;
     }
     
     /// <summary>

@@ -74,11 +74,11 @@ namespace Jalrinix.SparePartManagement.Permissions
 
             // Creating inbound and outbound store forms are split into two grants, and cancel is
             // kept apart from delete.
-            var inStoreFormsPermission = spareGroup.AddPermission("SparePartManagement.StoreForms", L("Permission:StoreForms"));
-            inStoreFormsPermission.AddChild("SparePartManagement.StoreForms.CreateInStore", L("Permission:CreateInStore"));
-            inStoreFormsPermission.AddChild("SparePartManagement.StoreForms.CreateOutStore", L("Permission:CreateOutStore"));
-            inStoreFormsPermission.AddChild("SparePartManagement.StoreForms.Delete", L("Permission:Delete"));
-            inStoreFormsPermission.AddChild("SparePartManagement.StoreForms.Cancel", L("Permission:Cancel"));
+            var storeFormsPermission = spareGroup.AddPermission("SparePartManagement.StoreForms", L("Permission:StoreForms"));
+            storeFormsPermission.AddChild("SparePartManagement.StoreForms.CreateInStore", L("Permission:CreateInStore"));
+            storeFormsPermission.AddChild("SparePartManagement.StoreForms.CreateOutStore", L("Permission:CreateOutStore"));
+            storeFormsPermission.AddChild("SparePartManagement.StoreForms.Delete", L("Permission:Delete"));
+            storeFormsPermission.AddChild("SparePartManagement.StoreForms.Cancel", L("Permission:Cancel"));
             var storeCheckPlansPermission = spareGroup.AddPermission("SparePartManagement.StoreCheckPlans", L("Permission:StoreCheckPlans"));
             storeCheckPlansPermission.AddChild("SparePartManagement.StoreCheckPlans.Create", L("Permission:Create"));
             storeCheckPlansPermission.AddChild("SparePartManagement.StoreCheckPlans.Edit", L("Permission:Edit"));

@@ -22,8 +22,8 @@ namespace Jalrinix.SparePartManagement.StoreStatistic
                     var baseValue = Convert.ToInt32(item);
                     // GetField by member name finds only defined members. Enum.GetValues yields
                     // only defined members, so the lookup is never null here.
-                    var attrubute = Attribute.GetCustomAttribute(type.GetField(item.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute;
-                    var enumDesc = new EnumDesc { Desc = attrubute?.Description ?? "", Value = baseValue, Name = item.ToString() };
+                    var attribute = Attribute.GetCustomAttribute(type.GetField(item.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute;
+                    var enumDesc = new EnumDesc { Desc = attribute?.Description ?? "", Value = baseValue, Name = item.ToString() };
                     list.Add(enumDesc);
                 };
             }
