@@ -22,14 +22,12 @@ public static class EnumHelper
                 int value = Convert.ToInt32(item);
                 DescriptionAttribute attribute =
                     (DescriptionAttribute)Attribute.GetCustomAttribute(type.GetField(item.ToString()), typeof(DescriptionAttribute));
-                var enums = new EnumDesc()
+                list.Add(new EnumDesc()
                 {
                     Desc = attribute?.Description ?? "",
                     Value = value,
                     Name = item.ToString()
-                };
-                
-                list.Add(enums);
+                });
             }
         }
 

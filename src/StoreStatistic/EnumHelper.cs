@@ -23,9 +23,8 @@ namespace Jalrinix.SparePartManagement.StoreStatistic
                     // GetField by member name finds only defined members. Enum.GetValues yields
                     // only defined members, so the lookup is never null here.
                     var attribute = Attribute.GetCustomAttribute(type.GetField(item.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute;
-                    var enumDesc = new EnumDesc { Desc = attribute?.Description ?? "", Value = baseValue, Name = item.ToString() };
-                    list.Add(enumDesc);
-                };
+                    list.Add(new EnumDesc { Desc = attribute?.Description ?? "", Value = baseValue, Name = item.ToString() });
+                }
             }
             return list;
         }
